@@ -12,7 +12,10 @@ public class AdNetworkID_AndroidTests
         Assert.Equal(0, Advertisement.InitializeCount);
 
         Application.platform = RuntimePlatform.Android;
+        var log = new System.IO.StringWriter();
+        System.Console.SetOut(log);
         AdNetworkID_Android.LoadAdNetworks();
+        Assert.StartsWith("LoadAdNetworks called", log.ToString());
         Assert.Equal(1, Advertisement.InitializeCount);
         Assert.Equal(AdNetworkID_Android.UnityAD_App_id, Advertisement.GameId);
         Assert.False(Advertisement.TestMode);
