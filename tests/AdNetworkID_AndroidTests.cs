@@ -12,9 +12,11 @@ public class AdNetworkID_AndroidTests
         Assert.Equal(0, Advertisement.InitializeCount);
 
         Application.platform = RuntimePlatform.Android;
+        var stdout = System.Console.Out;
         var log = new System.IO.StringWriter();
         System.Console.SetOut(log);
         AdNetworkID_Android.LoadAdNetworks();
+        System.Console.SetOut(stdout);
         Assert.StartsWith("LoadAdNetworks called", log.ToString());
         Assert.Equal(1, Advertisement.InitializeCount);
         Assert.Equal(AdNetworkID_Android.UnityAD_App_id, Advertisement.GameId);
